@@ -682,7 +682,9 @@ namespace WindowsFormsApplication1
                 savechange = true;
                 // RotateFlip changes the shown Bitmap in place, so Refresh is needed to repaint
                 // the box. Each click turns the picture 90° clockwise, and four clicks restore the
-                // original orientation.
+                // original orientation. A copy is turned: libgdiplus (Mono) crashes turning a
+                // 24-bit picture it has already drawn.
+                pbMain.Image = (Image)pbMain.Image.Clone();
                 pbMain.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
                 pbMain.Refresh();
             }
