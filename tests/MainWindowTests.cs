@@ -44,9 +44,14 @@ namespace Tests
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             start.StandardOutputEncoding = System.Text.Encoding.UTF8;
-            using (Process viewer = Process.Start(start))
+            start.EnvironmentVariables["HOME"] = Path.Combine(folder, "home");
+            // Twice: the second start reads the settings that the first one saved on closing.
+            for (int run = 0; run < 2; run++)
             {
-                Assert.AreEqual("200x300 文件不可用。也许已被删除。", viewer.StandardOutput.ReadToEnd().Trim());
+                using (Process viewer = Process.Start(start))
+                {
+                    Assert.AreEqual("200x300 文件不可用。也许已被删除。", viewer.StandardOutput.ReadToEnd().Trim());
+                }
             }
         }
 

@@ -10,7 +10,7 @@ namespace Tests
     {
         // With no arguments this runs the tests, so that the viewers they start see no command
         // line. With arguments it starts the viewer as a user does with picture paths, and says
-        // what it shows and what its info button holds.
+        // what it shows and what its info button holds before it closes.
         [STAThread]
         static int Main(string[] args)
         {
@@ -23,6 +23,7 @@ namespace Tests
             form.Show();
             Image shown = Viewer.Field<PictureBox>(form, "pbMain").Image;
             Console.WriteLine(shown.Width + "x" + shown.Height + " " + Viewer.Field<ToolStripButton>(form, "btnInformation").AccessibleDescription);
+            form.Close();
             return 0;
         }
     }
