@@ -12,8 +12,8 @@ namespace WindowsFormsApplication1
     public partial class frmMain : Form
     {
         /// <summary>
-        /// opened is 1 once a file has been chosen through the dialog or the command line. Most
-        /// commands check it before they touch pbMain.Image or FilesInDirectory.
+        /// opened is 1 once openImage has shown a picture. Most commands check it before they
+        /// touch pbMain.Image or FilesInDirectory.
         /// </summary>
         int opened = 0;
         bool savechange = false;
@@ -106,14 +106,18 @@ namespace WindowsFormsApplication1
                     {
                         // A step past the end throws IndexOutOfRangeException, and the catch wraps
                         // to the first file. With 5 files, index 4 becomes 5, that throws, and
-                        // index 0 opens. The same catch also runs when the list is empty.
+                        // index 0 opens. The same catch also runs when the list is empty, and then
+                        // the shown picture stays.
                         ThisFileInIndex++;
                         openImage(FilesInDirectory[ThisFileInIndex]);
                     }
                     catch
                     {
                         ThisFileInIndex = 0;
-                        openImage(FilesInDirectory[ThisFileInIndex]);
+                        if (FilesInDirectory.Length > 0)
+                        {
+                            openImage(FilesInDirectory[ThisFileInIndex]);
+                        }
                     }
 
                 }
@@ -131,7 +135,10 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     ThisFileInIndex = FilesInDirectory.Length - 1;
-                    openImage(FilesInDirectory[ThisFileInIndex]);
+                    if (FilesInDirectory.Length > 0)
+                    {
+                        openImage(FilesInDirectory[ThisFileInIndex]);
+                    }
                 }
 
             }
@@ -204,10 +211,30 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                // Builds a Bitmap from the file and shows it. Settings.openedpic changes only when
+                // A rotated picture is offered for saving before another one is read, so that
+                // reading the same file again shows what was saved. The slideshow waits for the
+                // answer.
+                if (savechange)
+                {
+                    savechange = false;
+                    tmrSlideshow.Stop();
+                    if (MessageBox.Show("你要更改保存到" + Properties.Settings.Default.openedpic + "?", "GIF Viewer", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    {
+                        pbMain.Image.Save(Properties.Settings.Default.openedpic);
+                    }
+                    tmrSlideshow.Enabled = slideshow;
+                }
+                // Reads the picture from the file's bytes, so that the file is not held open, shows
+                // it and releases the one shown before. Settings.openedpic changes only when
                 // decoding succeeds, so a failed open leaves the previous path in place. Any
                 // failure is reported through the info button and not thrown.
-                pbMain.Image = new Bitmap(directory);
+                System.Drawing.Image shown = pbMain.Image;
+                pbMain.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(directory)));
+                if (shown != null)
+                {
+                    shown.Dispose();
+                }
+                opened = 1;
                 Properties.Settings.Default.openedpic = directory;
 
                 if (pbMain.Size.Height > pbMain.Image.Size.Height && pbMain.Size.Width > pbMain.Image.Size.Width)
@@ -249,9 +276,7 @@ namespace WindowsFormsApplication1
                 lblThanks.Dispose();
                 lblMoreHelp.Dispose();
                 llblMoreHelp.Dispose();
-                Properties.Settings.Default.openedpic = openFileDialog1.FileName;
                 openImage(openFileDialog1.FileName);
-                opened = 1;
                 OpenedFileThisTime = new System.IO.FileInfo(openFileDialog1.FileName);
 
                 //searching for other images in this directory
@@ -307,8 +332,6 @@ namespace WindowsFormsApplication1
             {
                 openFileDialog1.FileName = Params[i];
 
-                Properties.Settings.Default.openedpic = Params[i];
-
                 lblThanks.Dispose();
                 lblMoreHelp.Dispose();
                 llblMoreHelp.Dispose();
@@ -322,7 +345,6 @@ namespace WindowsFormsApplication1
                         // from the command line has been attempted.
                         Properties.Settings.Default.cleanstart = false;
                         openImage(openFileDialog1.FileName);
-                        opened = 1;
                         OpenedFileThisTime = new System.IO.FileInfo(openFileDialog1.FileName);
 
 
@@ -543,6 +565,7 @@ namespace WindowsFormsApplication1
             {
                 saveFileDialog1.FileName = "image";
                 Bitmap exportimg = new Bitmap(Properties.Settings.Default.openedpic);
+                exportimg.Dispose();
                 sfd1showdialog("GIF");
             }
             else
@@ -557,6 +580,7 @@ namespace WindowsFormsApplication1
             {
                 saveFileDialog1.FileName = "image";
                 Bitmap exportimg = new Bitmap(Properties.Settings.Default.openedpic);
+                exportimg.Dispose();
                 sfd1showdialog("PNG");
             }
             else
@@ -571,6 +595,7 @@ namespace WindowsFormsApplication1
             {
                 saveFileDialog1.FileName = "image";
                 Bitmap exportimg = new Bitmap(Properties.Settings.Default.openedpic);
+                exportimg.Dispose();
                 sfd1showdialog("JPG");
             }
             else
@@ -654,6 +679,7 @@ namespace WindowsFormsApplication1
             {
                 saveFileDialog1.FileName = "image";
                 Bitmap exportimg = new Bitmap(Properties.Settings.Default.openedpic);
+                exportimg.Dispose();
                 sfd1showdialog("TIFF");
             }
             else
@@ -682,9 +708,11 @@ namespace WindowsFormsApplication1
                 savechange = true;
                 // RotateFlip changes the shown Bitmap in place, so Refresh is needed to repaint
                 // the box. Each click turns the picture 90° clockwise, and four clicks restore the
-                // original orientation. A copy is turned: libgdiplus (Mono) crashes turning a
-                // 24-bit picture it has already drawn.
-                pbMain.Image = (Image)pbMain.Image.Clone();
+                // original orientation. A copy is turned, and the shown one released: libgdiplus
+                // (Mono) crashes turning a 24-bit picture it has already drawn.
+                System.Drawing.Image shown = pbMain.Image;
+                pbMain.Image = (Image)shown.Clone();
+                shown.Dispose();
                 pbMain.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
                 pbMain.Refresh();
             }
@@ -716,7 +744,10 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     ThisFileInIndex = FilesInDirectory.Length - 1;
-                    openImage(FilesInDirectory[ThisFileInIndex]);
+                    if (FilesInDirectory.Length > 0)
+                    {
+                        openImage(FilesInDirectory[ThisFileInIndex]);
+                    }
                 }
 
             }
@@ -739,7 +770,10 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     ThisFileInIndex = 0;
-                    openImage(FilesInDirectory[ThisFileInIndex]);
+                    if (FilesInDirectory.Length > 0)
+                    {
+                        openImage(FilesInDirectory[ThisFileInIndex]);
+                    }
                 }
 
             }
@@ -797,7 +831,10 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     ThisFileInIndex = 0;
-                    openImage(FilesInDirectory[ThisFileInIndex]);
+                    if (FilesInDirectory.Length > 0)
+                    {
+                        openImage(FilesInDirectory[ThisFileInIndex]);
+                    }
                 }
 
             }

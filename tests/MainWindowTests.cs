@@ -60,8 +60,11 @@ namespace Tests
         {
             frmMain form = Start();
             Open(form, "small.png");
+            Image first = Shown(form);
             Click(form, "btnRight");
             Assert.AreEqual(new Size(1000, 800), Shown(form).Size);
+            // The picture shown before is released.
+            Assert.Throws<ArgumentException>(() => first.Size.ToString());
             Press(form, Keys.Left);
             Assert.AreEqual(new Size(300, 200), Shown(form).Size);
             Press(form, Keys.Right);
@@ -75,6 +78,14 @@ namespace Tests
             {
                 Assert.AreEqual(expected.Size, Shown(form).Size);
             }
+            // Mono matches the patterns case by case, so a picture whose extension is in capitals
+            // is not listed and its list is empty: browsing keeps it shown.
+            Directory.CreateDirectory(Path.Combine(folder, "camera"));
+            File.Copy(Path.Combine(folder, "wide.jpg"), Path.Combine(folder, "camera", "PHOTO.JPG"));
+            Open(form, Path.Combine("camera", "PHOTO.JPG"));
+            Press(form, Keys.Right);
+            Click(form, "btnLeft");
+            Assert.AreEqual(new Size(1000, 800), Shown(form).Size);
         }
 
         [Test]
@@ -86,6 +97,13 @@ namespace Tests
             Assert.IsNull(Shown(form));
             Assert.IsFalse(Field<ToolStripButton>(form, "btnInformation").Visible);
             Press(form, Keys.Down);
+            Assert.AreEqual(Hint, Field<ToolStripButton>(form, "btnInformation").AccessibleDescription);
+            // A file that is no picture leaves nothing shown: resizing and rotating still wait for one.
+            File.WriteAllText(Path.Combine(folder, "broken.jpg"), "no picture");
+            Open(form, "broken.jpg");
+            Assert.AreEqual("文件不可用。也许已被删除。", Field<ToolStripButton>(form, "btnInformation").AccessibleDescription);
+            form.Size = new Size(700, 500);
+            Click(form, "btnRotate");
             Assert.AreEqual(Hint, Field<ToolStripButton>(form, "btnInformation").AccessibleDescription);
         }
 
@@ -124,18 +142,27 @@ namespace Tests
         }
 
         [Test]
-        public void RotatedPictureIsSavedOverItsFileWhenClosing()
+        public void RotatedPictureIsSavedOverItsFileWhenLeftOrClosing()
         {
             frmMain form = Start();
             Open(form, "wide.jpg");
             Application.DoEvents();
             Click(form, "btnRotate");
             Assert.AreEqual(new Size(800, 1000), Shown(form).Size);
-            Assert.AreEqual("你要更改保存到" + Path.Combine(folder, "wide.jpg") + "?", Answer(form.Close, null, "Yes")[0]);
+            Assert.AreEqual("你要更改保存到" + Path.Combine(folder, "wide.jpg") + "?", Answer(() => Open(form, "tall.gif"), null, "Yes")[0]);
+            Assert.AreEqual(new Size(200, 300), Shown(form).Size);
+            Assert.IsEmpty(Answer(() => Press(form, Keys.Right), null, "No"));
+            Click(form, "btnRotate");
+            Assert.AreEqual("你要更改保存到" + Path.Combine(folder, "small.png") + "?", Answer(form.Close, null, "Yes")[0]);
             using (Bitmap saved = new Bitmap(Path.Combine(folder, "wide.jpg")))
             {
                 Assert.AreEqual(new Size(800, 1000), saved.Size);
                 Assert.AreEqual(ImageFormat.Jpeg.Guid, saved.RawFormat.Guid);
+            }
+            using (Bitmap saved = new Bitmap(Path.Combine(folder, "small.png")))
+            {
+                Assert.AreEqual(new Size(200, 300), saved.Size);
+                Assert.AreEqual(ImageFormat.Png.Guid, saved.RawFormat.Guid);
             }
         }
 
