@@ -32,7 +32,7 @@ namespace WindowsFormsApplication1
             this.btnOpen = new System.Windows.Forms.ToolStripButton();
             this.lblPlaceholder3 = new System.Windows.Forms.ToolStripLabel();
             this.btnRefresh = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.btnRandom = new System.Windows.Forms.ToolStripButton();
             this.btnSlideshow = new System.Windows.Forms.ToolStripButton();
             this.lblPlaceholder4 = new System.Windows.Forms.ToolStripLabel();
             this.btnEdit = new System.Windows.Forms.ToolStripButton();
@@ -174,7 +174,7 @@ namespace WindowsFormsApplication1
             this.btnOpen,
             this.lblPlaceholder3,
             this.btnRefresh,
-            this.toolStripButton1,
+            this.btnRandom,
             this.btnSlideshow,
             this.lblPlaceholder4,
             this.btnEdit,
@@ -204,7 +204,7 @@ namespace WindowsFormsApplication1
             this.btnOpen.Name = "btnOpen";
             this.btnOpen.Size = new System.Drawing.Size(31, 20);
             this.btnOpen.Text = "打开...";
-            this.btnOpen.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
             // 
             // lblPlaceholder3
             // 
@@ -220,17 +220,17 @@ namespace WindowsFormsApplication1
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(31, 20);
             this.btnRefresh.Text = "重新启动动画";
-            this.btnRefresh.Click += new System.EventHandler(this.toolStripButton4_Click);
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // 
-            // toolStripButton1
+            // btnRandom
             // 
-            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton1.Image = global::WindowsFormsApplication1.Properties.Resources.random;
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(31, 20);
-            this.toolStripButton1.Text = "显示随机图像（箭头向下）";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click_1);
+            this.btnRandom.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnRandom.Image = global::WindowsFormsApplication1.Properties.Resources.random;
+            this.btnRandom.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnRandom.Name = "btnRandom";
+            this.btnRandom.Size = new System.Drawing.Size(31, 20);
+            this.btnRandom.Text = "显示随机图像（箭头向下）";
+            this.btnRandom.Click += new System.EventHandler(this.btnRandom_Click);
             // 
             // btnSlideshow
             // 
@@ -256,7 +256,7 @@ namespace WindowsFormsApplication1
             this.btnEdit.Name = "btnEdit";
             this.btnEdit.Size = new System.Drawing.Size(31, 20);
             this.btnEdit.Text = "编辑与绘画";
-            this.btnEdit.Click += new System.EventHandler(this.toolStripButton5_Click);
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // lblPlaceholder5
             // 
@@ -282,7 +282,7 @@ namespace WindowsFormsApplication1
             this.btnThumbnail.Name = "btnThumbnail";
             this.btnThumbnail.Size = new System.Drawing.Size(31, 20);
             this.btnThumbnail.Text = "创建缩略图";
-            this.btnThumbnail.Click += new System.EventHandler(this.toolStripButton10_Click);
+            this.btnThumbnail.Click += new System.EventHandler(this.btnThumbnail_Click);
             // 
             // btnRotate
             // 
@@ -447,7 +447,7 @@ namespace WindowsFormsApplication1
             this.btnHomepage.Size = new System.Drawing.Size(91, 22);
             this.btnHomepage.Text = "picturetool.example";
             this.btnHomepage.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
-            this.btnHomepage.Click += new System.EventHandler(this.toolStripButton7_Click);
+            this.btnHomepage.Click += new System.EventHandler(this.btnHomepage_Click);
             // 
             // toolStripDropDownButton5
             // 
@@ -517,7 +517,7 @@ namespace WindowsFormsApplication1
             this.itmOnlineUpload.Name = "itmOnlineUpload";
             this.itmOnlineUpload.Size = new System.Drawing.Size(138, 22);
             this.itmOnlineUpload.Text = "上传图片";
-            this.itmOnlineUpload.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.itmOnlineUpload.Click += new System.EventHandler(this.itmOnlineUpload_Click);
             // 
             // toolStripLabel3
             // 
@@ -581,7 +581,7 @@ namespace WindowsFormsApplication1
             this.btnLeft.Name = "btnLeft";
             this.btnLeft.Size = new System.Drawing.Size(23, 22);
             this.btnLeft.Text = "返回（左箭头）";
-            this.btnLeft.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.btnLeft.Click += new System.EventHandler(this.btnLeft_Click);
             // 
             // lblPlaceholder2
             // 
@@ -598,7 +598,7 @@ namespace WindowsFormsApplication1
             this.btnRight.Name = "btnRight";
             this.btnRight.Size = new System.Drawing.Size(23, 22);
             this.btnRight.Text = "转发(右箭头)";
-            this.btnRight.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.btnRight.Click += new System.EventHandler(this.btnRight_Click);
             // 
             // lblThanks
             // 
@@ -644,7 +644,7 @@ namespace WindowsFormsApplication1
             this.Name = "frmMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "GIF Viewer";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             this.tsTools.ResumeLayout(false);
             this.tsTools.PerformLayout();
             this.tsMain.ResumeLayout(false);
@@ -713,6 +713,6 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ToolStripLabel lblPlaceholder1;
         private System.Windows.Forms.ToolStripButton btnResize;
         private System.Windows.Forms.ToolStripLabel lblPlaceholder4;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton btnRandom;
     }
 }

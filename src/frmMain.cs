@@ -34,7 +34,7 @@ namespace WindowsFormsApplication1
             Properties.Settings.Default.cleanstart = true;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             // This counts program starts. On the first start, the user is asked once. Success or
             // "No" raises the count to 2, so the question is not asked again. An exception from
@@ -262,7 +262,7 @@ namespace WindowsFormsApplication1
                 showinfobtn("文件不可用。也许已被删除。", 2);
             }
         }
-        private void toolStripButton4_Click(object sender, EventArgs e) //Animation restart
+        private void btnRefresh_Click(object sender, EventArgs e) //Animation restart
         {
             // Assigning the same image again makes the PictureBox reinstall it, which restarts a
             // GIF animation from its first frame.
@@ -366,7 +366,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void toolStripButton5_Click(object sender, EventArgs e)
+        private void btnEdit_Click(object sender, EventArgs e)
         {
             try
             {
@@ -394,7 +394,7 @@ namespace WindowsFormsApplication1
         }
 
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void btnOpen_Click(object sender, EventArgs e)
         {
             openFileDialog1.ShowDialog();
         }
@@ -429,7 +429,7 @@ namespace WindowsFormsApplication1
             (new frmAbout()).Show();
         }
 
-        private void toolStripButton7_Click(object sender, EventArgs e)
+        private void btnHomepage_Click(object sender, EventArgs e)
         {
             try
             {
@@ -462,7 +462,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void toolStripButton10_Click(object sender, EventArgs e)
+        private void btnThumbnail_Click(object sender, EventArgs e)
         {
             if (opened == 1)
             {
@@ -604,7 +604,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void itmOnlineUpload_Click(object sender, EventArgs e)
         {
             Process.Start("explorer", Properties.Settings.Default.imageuploadservice);
         }
@@ -727,7 +727,7 @@ namespace WindowsFormsApplication1
             Process.Start("explorer.exe", "mailto:feedback@picturetool.example");
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void btnLeft_Click(object sender, EventArgs e)
         {
             if (opened == 0)
             {
@@ -753,7 +753,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void btnRight_Click(object sender, EventArgs e)
         {
             if (opened == 0)
             {
@@ -863,7 +863,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void toolStripButton1_Click_1(object sender, EventArgs e)
+        private void btnRandom_Click(object sender, EventArgs e)
         {
             try
             {

@@ -71,7 +71,7 @@ namespace Tests
             Assert.AreEqual(0, Field<int>(form, "ThisFileInIndex"));
             Click(form, "btnLeft");
             Assert.AreEqual(2, Field<int>(form, "ThisFileInIndex"));
-            Click(form, "toolStripButton1");
+            Click(form, "btnRandom");
             Press(form, Keys.Down);
             string[] files = Field<string[]>(form, "FilesInDirectory");
             using (Bitmap expected = new Bitmap(files[Field<int>(form, "ThisFileInIndex")]))

@@ -8,7 +8,7 @@ namespace WindowsFormsApplication1.Properties {
         
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
             // Mono writes a setting that still has its default value as an empty value, which reads
-            // back as "" at the next start (slideduration then stops Form1_Load). Each value is set
+            // back as "" at the next start (slideduration then stops frmMain_Load). Each value is set
             // to itself, so that it is written as it is.
             foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues) {
                 value.PropertyValue = value.PropertyValue;
