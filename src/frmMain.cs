@@ -207,7 +207,7 @@ namespace WindowsFormsApplication1
             Properties.Settings.Default.Save();
         }
 
-        private void openImage(string directory)
+        private void openImage(string path)
         {
             try
             {
@@ -229,13 +229,13 @@ namespace WindowsFormsApplication1
                 // decoding succeeds, so a failed open leaves the previous path in place. Any
                 // failure is reported through the info button and not thrown.
                 System.Drawing.Image shown = pbMain.Image;
-                pbMain.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(directory)));
+                pbMain.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(path)));
                 if (shown != null)
                 {
                     shown.Dispose();
                 }
                 opened = 1;
-                Properties.Settings.Default.openedpic = directory;
+                Properties.Settings.Default.openedpic = path;
 
                 if (pbMain.Size.Height > pbMain.Image.Size.Height && pbMain.Size.Width > pbMain.Image.Size.Width)
                 {
