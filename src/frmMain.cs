@@ -283,12 +283,10 @@ namespace WindowsFormsApplication1
 
                 FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), "*.jpeg|*.jpg|*.gif|*.tif|*.png|*.bmp");
 
-                object obj = openFileDialog1.FileName;
-
                 // Array.IndexOf returns -1 when the chosen file is not in the scanned list. The
                 // next "forward" step then lands on index 0, and the next "back" step wraps to the
                 // last entry.
-                ThisFileInIndex = Array.IndexOf(FilesInDirectory, obj);
+                ThisFileInIndex = Array.IndexOf(FilesInDirectory, openFileDialog1.FileName);
             }
             catch
             {
@@ -320,10 +318,7 @@ namespace WindowsFormsApplication1
 
         public void ExecuteParams()
         {
-            string[] Params = null;
-
-
-            Params = Environment.GetCommandLineArgs();
+            string[] Params = Environment.GetCommandLineArgs();
 
 
             // Index 0 holds the program path, so the file arguments start at 1. When several files
@@ -352,9 +347,7 @@ namespace WindowsFormsApplication1
                         FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), "*.jpeg|*.jpg|*.gif|*.tif|*.png|*.bmp");
 
 
-                        object obj = openFileDialog1.FileName;
-
-                        ThisFileInIndex = Array.IndexOf(FilesInDirectory, obj);
+                        ThisFileInIndex = Array.IndexOf(FilesInDirectory, openFileDialog1.FileName);
 
                     }
                     catch
